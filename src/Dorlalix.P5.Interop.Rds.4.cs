@@ -223,6 +223,54 @@ namespace Dorlalix.P5.Interop.Rds
         
         [DispId(338), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool CanCopy();
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnEnterEventHandler OnEnter;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnExitEventHandler OnExit;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnKeyDownEventHandler OnKeyDown;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnKeyPressEventHandler OnKeyPress;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnKeyUpEventHandler OnKeyUp;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnMouseWheelEventHandler OnMouseWheel;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnClickEventHandler OnClick;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnDblClickEventHandler OnDblClick;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnMouseDownEventHandler OnMouseDown;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnMouseUpEventHandler OnMouseUp;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnMouseMoveEventHandler OnMouseMove;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnDragDropEventHandler OnDragDrop;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnDragEnterEventHandler OnDragEnter;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnDragLeaveEventHandler OnDragLeave;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnDragOverEventHandler OnDragOver;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnBeginDragEventHandler OnBeginDrag;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnKeyPreviewEventHandler OnKeyPreview;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnSelectionChangedEventHandler OnSelectionChanged;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnBeforeElementAddEventHandler OnBeforeElementAdd;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnAfterElementAddEventHandler OnAfterElementAdd;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnBeforeElementChangeEventHandler OnBeforeElementChange;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnAfterElementChangeEventHandler OnAfterElementChange;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnBeforeElementDeleteEventHandler OnBeforeElementDelete;
+
+        public virtual extern event IRdsDictionaryBoxEvents_OnAfterElementDeleteEventHandler OnAfterElementDelete;
     }
 
     [Guid("ACE462C7-23ED-4036-9FF0-064D455EFE48"), ComImport(), TypeLibType(((short)(2))), ClassInterface(((short)(0)))]
@@ -451,7 +499,7 @@ namespace Dorlalix.P5.Interop.Rds
     /// bits, so values can be ORed together and tested with AND. A new single kind needs a bit not
     /// yet in use.
     /// </summary>
-    public enum tagMetaAttributeKind
+    public enum MetaAttributeKind
     {
         
         meakNone = 0,
@@ -527,7 +575,7 @@ namespace Dorlalix.P5.Interop.Rds
         meakMnemo = 4194304,
     }
 
-    public enum tagMetaAttributeKind2
+    public enum MetaAttributeKind2
     {
         
         meak2None = 0,
@@ -541,7 +589,7 @@ namespace Dorlalix.P5.Interop.Rds
     /// Values run in sequence from 0 to 18 and are not flags, so a tag is compared by equality and
     /// never combined.
     /// </summary>
-    public enum tagMetaAttributeTag
+    public enum MetaAttributeTag
     {
         
         meatNone = 0,

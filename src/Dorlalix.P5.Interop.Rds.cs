@@ -3,44 +3,6 @@ namespace Dorlalix.P5.Interop.Rds
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    /// <summary>
-    /// The GUID is this enum's type library identity. Changing it breaks matching against the
-    /// native type library.
-    /// </summary>
-    [
-        Guid("ACE4614D-23ED-4036-9FF0-064D455EFE48")
-    ]
-    public enum DictionaryCursorOptions
-    {
-        dcuoNone = 0,
-        dcuoEdit = 1
-    }
-
-    [
-        Guid("ACE4614C-23ED-4036-9FF0-064D455EFE48")
-    ]
-    public enum DictionaryGetDataOptions
-    {
-        /// <summary>
-        /// These values are bit flags and may be combined.
-        /// </summary>
-        dgdoNone = 0,
-        dgdoEdit = 1,
-        dgdoExisting = 2,
-        /// <summary>
-        /// This is dgdoEdit | dgdoExisting (1 | 2 = 3), so opening existing data for editing is one
-        /// value. Compare it with a bit test, not only with equality against dgdoEdit.
-        /// </summary>
-        dgdoEditExisting = 3,
-        /// <summary>
-        /// Each of 8, 16 and 32 is a single bit, so they can be ORed with the edit and existing
-        /// bits. For example, dgdoCreate | dgdoTemporary = 40.
-        /// </summary>
-        dgdoCreate = 8,
-        dgdoByIdentity = 16,
-        dgdoTemporary = 32
-    }
-
     [
         Guid("ACE462C9-23ED-4036-9FF0-064D455EFE48")
     ]

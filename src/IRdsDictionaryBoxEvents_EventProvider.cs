@@ -1283,5 +1283,173 @@ namespace Dorlalix.P5.Interop.Rds
             Finalize();
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Under the same lock as the add and remove accessors, unadvises every listed helper and
+        /// releases the connection point, leaving both fields null as the last remove does.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    int index;
+                    for (index = 0; index < count; ++index)
+                    {
+                        IRdsDictionaryBoxEvents_SinkHelper h = (IRdsDictionaryBoxEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(h.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        event IRdsDictionaryBoxEvents_OnEnterEventHandler IRdsDictionaryBoxEvents_Event.OnEnter
+        {
+            add { add_OnEnter(value); }
+            remove { remove_OnEnter(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnExitEventHandler IRdsDictionaryBoxEvents_Event.OnExit
+        {
+            add { add_OnExit(value); }
+            remove { remove_OnExit(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnKeyDownEventHandler IRdsDictionaryBoxEvents_Event.OnKeyDown
+        {
+            add { add_OnKeyDown(value); }
+            remove { remove_OnKeyDown(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnKeyPressEventHandler IRdsDictionaryBoxEvents_Event.OnKeyPress
+        {
+            add { add_OnKeyPress(value); }
+            remove { remove_OnKeyPress(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnKeyUpEventHandler IRdsDictionaryBoxEvents_Event.OnKeyUp
+        {
+            add { add_OnKeyUp(value); }
+            remove { remove_OnKeyUp(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnMouseWheelEventHandler IRdsDictionaryBoxEvents_Event.OnMouseWheel
+        {
+            add { add_OnMouseWheel(value); }
+            remove { remove_OnMouseWheel(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnClickEventHandler IRdsDictionaryBoxEvents_Event.OnClick
+        {
+            add { add_OnClick(value); }
+            remove { remove_OnClick(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnDblClickEventHandler IRdsDictionaryBoxEvents_Event.OnDblClick
+        {
+            add { add_OnDblClick(value); }
+            remove { remove_OnDblClick(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnMouseDownEventHandler IRdsDictionaryBoxEvents_Event.OnMouseDown
+        {
+            add { add_OnMouseDown(value); }
+            remove { remove_OnMouseDown(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnMouseUpEventHandler IRdsDictionaryBoxEvents_Event.OnMouseUp
+        {
+            add { add_OnMouseUp(value); }
+            remove { remove_OnMouseUp(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnMouseMoveEventHandler IRdsDictionaryBoxEvents_Event.OnMouseMove
+        {
+            add { add_OnMouseMove(value); }
+            remove { remove_OnMouseMove(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnDragDropEventHandler IRdsDictionaryBoxEvents_Event.OnDragDrop
+        {
+            add { add_OnDragDrop(value); }
+            remove { remove_OnDragDrop(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnDragEnterEventHandler IRdsDictionaryBoxEvents_Event.OnDragEnter
+        {
+            add { add_OnDragEnter(value); }
+            remove { remove_OnDragEnter(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnDragLeaveEventHandler IRdsDictionaryBoxEvents_Event.OnDragLeave
+        {
+            add { add_OnDragLeave(value); }
+            remove { remove_OnDragLeave(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnDragOverEventHandler IRdsDictionaryBoxEvents_Event.OnDragOver
+        {
+            add { add_OnDragOver(value); }
+            remove { remove_OnDragOver(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnBeginDragEventHandler IRdsDictionaryBoxEvents_Event.OnBeginDrag
+        {
+            add { add_OnBeginDrag(value); }
+            remove { remove_OnBeginDrag(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnKeyPreviewEventHandler IRdsDictionaryBoxEvents_Event.OnKeyPreview
+        {
+            add { add_OnKeyPreview(value); }
+            remove { remove_OnKeyPreview(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnSelectionChangedEventHandler IRdsDictionaryBoxEvents_Event.OnSelectionChanged
+        {
+            add { add_OnSelectionChanged(value); }
+            remove { remove_OnSelectionChanged(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnBeforeElementAddEventHandler IRdsDictionaryBoxEvents_Event.OnBeforeElementAdd
+        {
+            add { add_OnBeforeElementAdd(value); }
+            remove { remove_OnBeforeElementAdd(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnAfterElementAddEventHandler IRdsDictionaryBoxEvents_Event.OnAfterElementAdd
+        {
+            add { add_OnAfterElementAdd(value); }
+            remove { remove_OnAfterElementAdd(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnBeforeElementChangeEventHandler IRdsDictionaryBoxEvents_Event.OnBeforeElementChange
+        {
+            add { add_OnBeforeElementChange(value); }
+            remove { remove_OnBeforeElementChange(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnAfterElementChangeEventHandler IRdsDictionaryBoxEvents_Event.OnAfterElementChange
+        {
+            add { add_OnAfterElementChange(value); }
+            remove { remove_OnAfterElementChange(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnBeforeElementDeleteEventHandler IRdsDictionaryBoxEvents_Event.OnBeforeElementDelete
+        {
+            add { add_OnBeforeElementDelete(value); }
+            remove { remove_OnBeforeElementDelete(value); }
+        }
+
+        event IRdsDictionaryBoxEvents_OnAfterElementDeleteEventHandler IRdsDictionaryBoxEvents_Event.OnAfterElementDelete
+        {
+            add { add_OnAfterElementDelete(value); }
+            remove { remove_OnAfterElementDelete(value); }
+        }
     }
 }

@@ -18,9 +18,12 @@ namespace Dorlalix.P5.Interop.Rds
 
 	/// <summary>
 	/// Defines the values for parameter "Options" of method <see cref="IMetaDictionaryLookup.Open"/>.
+	/// The GUID is this enum's type library identity. Changing it breaks matching against the
+	/// native type library.
 	/// </summary>
 	[Flags]
 	[SuppressMessage("Microsoft.Design", "CA1027:MarkEnumsWithFlags", Justification = "Auto-generated file")]
+	[Guid("ACE4614D-23ED-4036-9FF0-064D455EFE48")]
 	public enum DictionaryCursorOptions
 	{
 		dcoNone = 0,
@@ -31,6 +34,9 @@ namespace Dorlalix.P5.Interop.Rds
 		/// with dcoAppendSD without overlapping it.
 		/// </summary>
 		dcoAppendSD = 1,
+
+		dcuoNone = 0,
+		dcuoEdit = 1
 	}
 
 	#endregion
@@ -42,8 +48,12 @@ namespace Dorlalix.P5.Interop.Rds
 	/// </summary>
 	[Flags]
 	[SuppressMessage("Microsoft.Design", "CA1027:MarkEnumsWithFlags", Justification = "Auto-generated file")]
+	[Guid("ACE4614C-23ED-4036-9FF0-064D455EFE48")]
 	public enum DictionaryGetDataOptions
 	{
+		/// <summary>
+		/// These values are bit flags and may be combined.
+		/// </summary>
 		dgdoNone = 0,
 
 		/// <summary>
@@ -54,6 +64,21 @@ namespace Dorlalix.P5.Interop.Rds
 		dgdoNotFilterByRevision = 1 << 0,
 
 		dgdoAppendSD = 1 << 1,
+
+		dgdoEdit = 1,
+		dgdoExisting = 2,
+		/// <summary>
+		/// This is dgdoEdit | dgdoExisting (1 | 2 = 3), so opening existing data for editing is one
+		/// value. Compare it with a bit test, not only with equality against dgdoEdit.
+		/// </summary>
+		dgdoEditExisting = 3,
+		/// <summary>
+		/// Each of 8, 16 and 32 is a single bit, so they can be ORed with the edit and existing
+		/// bits. For example, dgdoCreate | dgdoTemporary = 40.
+		/// </summary>
+		dgdoCreate = 8,
+		dgdoByIdentity = 16,
+		dgdoTemporary = 32
 	}
 
 	#endregion
