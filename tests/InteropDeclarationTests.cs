@@ -2,28 +2,11 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using System.Runtime.InteropServices.ComTypes;
 using Dorlalix.P5.Interop.Rds;
 using Xunit;
 
 public class InteropDeclarationTests
 {
-    /// <summary>
-    /// Records the IID the provider asks for and has no connection point for it.
-    /// </summary>
-    private sealed class RecordingContainer : IConnectionPointContainer
-    {
-        public Guid Asked;
-
-        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
-        {
-            Asked = riid;
-            throw new COMException("no connection point", unchecked((int)0x80040200));
-        }
-
-        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) => throw new NotImplementedException();
-    }
-
     [Fact]
     public void ClientBindsToThePlatformThroughTheAssembly()
     {
@@ -47,8 +30,8 @@ public class InteropDeclarationTests
         Assert.Equal(typeof(IRdsDictionaryBoxEvents), events.SourceInterface);
         Assert.Equal("IRdsDictionaryBoxEvents_EventProvider", events.EventProvider.Name);
 
-        RecordingContainer container = new RecordingContainer();
-        IRdsDictionaryBoxEvents_Event provider = (IRdsDictionaryBoxEvents_Event)Activator.CreateInstance(events.EventProvider, container);
+        FailingFirstContainer container = new FailingFirstContainer { Failures = 1 };
+        IRdsDictionaryBoxEvents_Event provider = EventProviderTests.ProviderOn(container);
         Assert.Throws<COMException>(() => provider.OnEnter += (sender, args) => { });
         Assert.Equal(typeof(IRdsDictionaryBoxEvents).GUID, container.Asked);
     }
