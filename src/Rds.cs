@@ -411,7 +411,7 @@ namespace Dorlalix.P5.Interop.Rds
 		/// 	</para>
 		/// </param>
 		[DispId(218), MethodImpl(MethodImplOptions.InternalCall)]
-		void GetKeysRaw([In] Array Attributes, [In] Array Dimensions, [In, MarshalAs(UnmanagedType.Interface)] IMatrixModel Result, [In] int Options, [In, MarshalAs(UnmanagedType.BStr)] string Attribute);
+		void GetKeysRaw([In] Array Attributes, [In] Array Dimensions, [In, MarshalAs(UnmanagedType.Interface)] IMatrixModel Result, [In] int Options);
 
 		/// <param name="Attributes">
 		/// 	<para>

@@ -23,6 +23,9 @@ public class InteropDeclarationTests
             Assert.Contains(coclassInterface, coclass.GetInterfaces());
         }
 
+        string[] getKeysRaw = typeof(IMetaDictionaryLookup).GetMethod("GetKeysRaw").GetParameters().Select(p => p.Name).ToArray();
+        Assert.Equal(new[] { "Attributes", "Dimensions", "Result", "Options" }, getKeysRaw);
+
         string source = typeof(RdsDictionaryBoxClass).GetCustomAttribute<ComSourceInterfacesAttribute>().Value.Split('\0')[0];
         Assert.Equal(typeof(IRdsDictionaryBoxEvents), assembly.GetType(source));
 
