@@ -28,25 +28,25 @@ namespace Dorlalix.P5.Interop.Rds
     /// .NET side only forwards calls. The event source interface is given as a null-terminated
     /// list, as ComSourceInterfaces requires.
     /// </summary>
-    [Guid("ACE462C6-23ED-4036-9FF0-064D455EFE48"), ComImport(), TypeLibType(((short)(2))), ComSourceInterfaces("Dorlalix.P5.Interop.Rds.IRdsDictionaryBoxEvents\0\0"), ClassInterface(((short)(0)))]
+    [Guid("ACE462C6-23ED-4036-9FF0-064D455EFE48"), ComImport(), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("Dorlalix.P5.Interop.Rds.IRdsDictionaryBoxEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
     public class RdsDictionaryBoxClass : IRdsDictionaryBox, RdsDictionaryBox, IRdsDictionaryBoxEvents_Event
     {
-        [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(105), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void Save([In(), MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
         
-        [DispId(106), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(106), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void Load([In(), MarshalAs(UnmanagedType.Interface)] IXMLDOMElement XMLEl);
         
-        [DispId(107), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(107), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void AddChild([In(), MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IComponent Child);
         
-        [DispId(108), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(108), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void RemoveChild([In(), MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IComponent Child);
         
-        [DispId(110), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(110), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void BindComponents([In(), MarshalAs(UnmanagedType.Interface)] IForeObject ForeObject);
         
-        [DispId(111), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(111), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetEvent([In()] int EventDispId);
         
@@ -55,47 +55,47 @@ namespace Dorlalix.P5.Interop.Rds
         /// identifier has to be taken from the type library rather than inferred from its
         /// neighbours.
         /// </summary>
-        [DispId(152), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(152), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void SetEvent([In()] int EventDispId, [In(), MarshalAs(UnmanagedType.BStr)] string EventName, [In(), MarshalAs(UnmanagedType.BStr)] string EventValue);
         
-        [DispId(113), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(113), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void ResolveNames([In(), MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IComponent SuperParent);
         
-        [DispId(114), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(114), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Dorlalix.P5.Interop.Forms.IComponent ResolveName([In(), MarshalAs(UnmanagedType.BStr)] string Name);
         
-        [DispId(116), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(116), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void AfterLoad();
         
-        [DispId(118), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(118), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void FreeConnectionPoint([In()] bool DoFreeComponent);
         
-        [DispId(151), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(151), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void BeforeLoad();
         
-        [DispId(153), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(153), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void SetParent([In(), MarshalAs(UnmanagedType.Interface)] Dorlalix.P5.Interop.Forms.IControl Parent);
         
-        [DispId(154), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(154), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void SaveChildList();
         
-        [DispId(155), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(155), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void AfterCreateForm();
         
-        [DispId(156), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(156), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern bool CheckEventAvailable([In()] int EventDispId);
         
-        [DispId(158), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(158), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void TestDefault([In(), Out()] ref bool Default, [In(), Out()] ref bool Cancel);
         
-        [DispId(159), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(159), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void LockChildsUpdate();
         
-        [DispId(160), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(160), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void UnlockChildsUpdate();
         
-        [DispId(161), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(161), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void OnBeforeFree();
         
         [DispId(222), MethodImpl(MethodImplOptions.InternalCall)]
@@ -116,19 +116,19 @@ namespace Dorlalix.P5.Interop.Rds
         /// wParam and lParam are declared as 64-bit long whatever the process bitness, so callers
         /// pass values widened to 64 bits.
         /// </summary>
-        [DispId(226), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(65)))]
+        [DispId(226), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern int SendWindowMessage([In()] int Message, [In()] long wParam, [In()] long lParam);
         
-        [DispId(227), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(65)))]
+        [DispId(227), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void PostWindowMessage([In()] int Message, [In()] long wParam, [In()] long lParam);
         
-        [DispId(228), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(65)))]
+        [DispId(228), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void InternalPreRecreateWindow();
         
-        [DispId(229), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(65)))]
+        [DispId(229), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern void InternalPostRecreateWindow();
         
-        [DispId(230), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(65)))]
+        [DispId(230), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern bool WantProcessMouseMessage([In()] int X, [In()] int Y);
         
         /// <summary>
@@ -142,40 +142,40 @@ namespace Dorlalix.P5.Interop.Rds
         [DispId(250), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetFocus();
         
-        [DispId(251), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(251), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void LockAlign([In()] bool Value);
         
-        [DispId(253), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(253), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern Dorlalix.P5.Interop.Forms.tagRECT GetRect();
         
-        [DispId(255), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(255), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern bool PreTranslateMessage([In()] nint pMsg);
         
         [DispId(258), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Dorlalix.P5.Interop.Drawing.GxImage GetImage();
         
-        [DispId(259), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(259), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void PaintControl([In()] nint Handle, [In()] nint DC, [In()] int Left, [In()] int Top, [In()] int Right, [In()] int Bottom);
         
-        [DispId(261), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(261), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern bool NetPreTranslateMessage([In()] nint pMsg);
         
-        [DispId(262), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1)))]
+        [DispId(262), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         public virtual extern void NetSubclassWindow([In()] nint hWnd);
         
-        [DispId(264), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(65)))]
+        [DispId(264), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         public virtual extern int OnWndMessage([In()] nint hWnd, [In()] int Message, [In()] long wParam, [In()] long lParam);
         
         /// <summary>
         /// SpecialName marks this as the getter of an indexed property, which a COM property with
         /// parameters turns into when it is exposed to C#.
         /// </summary>
-        [DispId(266), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1))), SpecialName()]
+        [DispId(266), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), SpecialName()]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern Dorlalix.P5.Interop.Forms.IControl get_ControlByHandle([In()] nint Handle);
         
-        [DispId(268), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(((short)(1))), SpecialName()]
+        [DispId(268), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), SpecialName()]
         public virtual extern bool get_PreTranslateAccel([In()] nint hWnd, [In()] int Message, [In()] long wParam, [In()] long lParam);
         
         [DispId(302), MethodImpl(MethodImplOptions.InternalCall)]
@@ -273,7 +273,7 @@ namespace Dorlalix.P5.Interop.Rds
         public virtual extern event IRdsDictionaryBoxEvents_OnAfterElementDeleteEventHandler OnAfterElementDelete;
     }
 
-    [Guid("ACE462C7-23ED-4036-9FF0-064D455EFE48"), ComImport(), TypeLibType(((short)(2))), ClassInterface(((short)(0)))]
+    [Guid("ACE462C7-23ED-4036-9FF0-064D455EFE48"), ComImport(), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class RdsDictionaryBoxEventArgsClass : IRdsDictionaryBoxEventArgs, RdsDictionaryBoxEventArgs
     {
         /// <summary>
@@ -288,7 +288,7 @@ namespace Dorlalix.P5.Interop.Rds
     /// Metabase object factory for dictionaries. CreateInstance takes an Outer IUnknown used for
     /// COM aggregation, and Outer is null when the object is not aggregated.
     /// </summary>
-    [Guid("ACE462C2-23ED-4036-9FF0-064D455EFE48"), ComImport(), TypeLibType(((short)(2))), ClassInterface(((short)(0)))]
+    [Guid("ACE462C2-23ED-4036-9FF0-064D455EFE48"), ComImport(), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class RdsDictionaryFactoryClass : IMetabaseObjectFactory, RdsDictionaryFactory
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -406,7 +406,7 @@ namespace Dorlalix.P5.Interop.Rds
     /// <summary>
     /// Metabase object factory for queries, with the same members as the dictionary factory.
     /// </summary>
-    [Guid("ACE462C4-23ED-4036-9FF0-064D455EFE48"), ComImport(), TypeLibType(((short)(2))), ClassInterface(((short)(0)))]
+    [Guid("ACE462C4-23ED-4036-9FF0-064D455EFE48"), ComImport(), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class RdsQueryFactoryClass : IMetabaseObjectFactory, RdsQueryFactory
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

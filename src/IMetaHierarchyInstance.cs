@@ -14,7 +14,7 @@ namespace Dorlalix.P5.Interop.Rds {
 /// here shifts every later slot and breaks calls at runtime.
 /// </summary>
 [Guid("ACE46158-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType(((short)(4160)))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [ComImport()]
 public interface IMetaHierarchyInstance : IMetaHierarchy {
     
@@ -102,16 +102,16 @@ public interface IMetaHierarchyInstance : IMetaHierarchy {
     }
     
     /// <summary>
-    /// TypeLibFunc 1 marks this method as restricted in the type library. It stays in the
+    /// FRestricted marks this method as restricted in the type library. It stays in the
     /// declaration because it holds a vtable slot that later members depend on.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(((short)(1)))]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(1610809349)]
     void LoadFromXml([In()] [MarshalAs(UnmanagedType.Interface)] IXMLDOMElement Value);
     
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(((short)(1)))]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(1610809350)]
     void SaveToXml([In()] [MarshalAs(UnmanagedType.Interface)] IXMLDOMElement Value);
     

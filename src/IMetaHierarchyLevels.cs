@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Rds {
 /// member.
 /// </summary>
 [Guid("ACE46156-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType(((short)(4160)))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [ComImport()]
 public interface IMetaHierarchyLevels : IEnumerable {
     
@@ -39,7 +39,7 @@ public interface IMetaHierarchyLevels : IEnumerable {
     /// marshaler assembly's strong name must resolve at runtime, or enumeration fails.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(((short)(1)))]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(-4)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
         "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +

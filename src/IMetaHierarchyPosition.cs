@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.Rds {
 /// GetMembers, GetTree and GetMembersAs.
 /// </summary>
 [Guid("ACE46159-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType(((short)(4160)))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [ComImport()]
 public interface IMetaHierarchyPosition {
     

@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Rds {
 /// library.
 /// </summary>
 [Guid("ACE46166-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType(((short)(4160)))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [ComImport()]
 public interface IMetaIndex : INamedEntity {
     

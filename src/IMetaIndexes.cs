@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Rds {
 /// Remove.
 /// </summary>
 [Guid("ACE46164-23ED-4036-9FF0-064D455EFE48")]
-[TypeLibType(((short)(4160)))]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 [ComImport()]
 public interface IMetaIndexes : IEnumerable {
     
@@ -35,7 +35,7 @@ public interface IMetaIndexes : IEnumerable {
     /// on this collection.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc(((short)(1)))]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(-4)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
         "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +

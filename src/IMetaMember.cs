@@ -11,7 +11,7 @@ namespace Dorlalix.P5.Interop.Rds
 	/// entry misaligns every later call.
 	/// </summary>
 	[Guid("ACE4615A-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMetaMember : IMetaHierarchyPosition
 	{
@@ -146,11 +146,11 @@ namespace Dorlalix.P5.Interop.Rds
 
 		/// <summary>
 		/// PreserveSig stops the runtime from turning a failing HRESULT into an exception.
-		/// TypeLibFunc(1) hides the method from type-library consumers. Elements is passed by
+		/// FRestricted hides the method from type-library consumers. Elements is passed by
 		/// reference, so only the first int's address crosses the boundary.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(1610809353)]
 		void GetElementsRaw([In] ref int Elements);
 

@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Rds
 	/// order as IMetaMember, before its own members.
 	/// </summary>
 	[Guid("ACE4615B-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMetaMemberChildren : IMetaHierarchyPosition
 	{

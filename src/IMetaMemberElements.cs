@@ -5,10 +5,10 @@ using System.Runtime.InteropServices;
 namespace Dorlalix.P5.Interop.Rds
 {
 	/// <summary>
-	/// TypeLibType 4864 differs from the 4160 used on the other interfaces, and no DispIds are
+	/// These type flags differ from the dual, dispatchable ones on the other interfaces, and no DispIds are
 	/// declared here. Late-bound callers get no fixed dispatch IDs from this declaration.
 	/// </summary>
-	[TypeLibType(4864)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted)]
 	[Guid("ACE4616D-23ED-4036-9FF0-064D455EFE48")]
 	[ComImport]
 	public interface IMetaMemberElements

@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.Rds
 	/// Identity. Inserting anything above them would shift those two slots.
 	/// </summary>
 	[Guid("ACE4615C-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMetaMemberLeaf : IMetaMember
 	{
@@ -134,7 +134,7 @@ namespace Dorlalix.P5.Interop.Rds
 		}
 
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(1610809353)]
 		void GetElementsRaw([In] ref int Elements);
 

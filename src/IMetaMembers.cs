@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Rds
 	/// vtable slot after them.
 	/// </summary>
 	[Guid("ACE4615E-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMetaMembers : IMetaMembersSet
 	{

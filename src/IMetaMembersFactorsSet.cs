@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Rds
 	/// Factor selects an entry of FactorsMatrix. The members reachable here depend on that matrix.
 	/// </summary>
 	[Guid("ACE4617A-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IMetaMembersFactorsSet
 	{

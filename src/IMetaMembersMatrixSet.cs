@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Rds
 	/// Members here carry no DispIds, so this interface relies on vtable order only.
 	/// </summary>
 	[Guid("ACE4616F-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4864)]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted)]
 	[ComImport]
 	public interface IMetaMembersMatrixSet
 	{

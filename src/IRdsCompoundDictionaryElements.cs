@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.Rds
 	/// reordering or renumbering breaks late-bound calls.
 	/// </summary>
 	[Guid("ACE46229-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IRdsCompoundDictionaryElements : IRdsDictionaryElements
 	{
@@ -198,14 +198,14 @@ namespace Dorlalix.P5.Interop.Rds
 		bool get_HasAccess([In] uint Element, [In][ComAliasName("Dorlalix.P5.Interop.Rds.RdsAccessAttribute")] RdsAccessAttribute Attribute);
 
 		/// <summary>
-		/// TypeLibFunc(1) marks this member as restricted in the type library, so late-bound
+		/// FRestricted marks this member as restricted in the type library, so late-bound
 		/// scripting clients do not see it.
 		/// </summary>
 		[DispId(142)]
 		IRdsDictionary DictionaryModel
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[DispId(142)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;

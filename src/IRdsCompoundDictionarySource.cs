@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.Rds
 	/// from that source into the compound one.
 	/// </summary>
 	[Guid("ACE4622C-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IRdsCompoundDictionarySource : INamedEntity
 	{
@@ -101,7 +101,7 @@ namespace Dorlalix.P5.Interop.Rds
 		IRdsCompoundDictionarySourceMappings Maps
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[DispId(8)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;

@@ -5,12 +5,12 @@ namespace Dorlalix.P5.Interop.Rds
 	using System.Runtime.InteropServices;
 
 	/// <summary>
-	/// InterfaceType(1) declares an IUnknown-only vtable interface, so the member order here
+	/// InterfaceIsIUnknown declares an IUnknown-only vtable interface, so the member order here
 	/// defines the vtable slots and must not change.
 	/// </summary>
 	[Guid("ACE4623A-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(768)]
-	[InterfaceType(1)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[ComImport]
 	public interface IRdsCompoundDictionarySourceMapping
 	{

@@ -9,8 +9,8 @@ namespace Dorlalix.P5.Interop.Rds
 	/// then the indexer.
 	/// </summary>
 	[Guid("ACE4623B-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(768)]
-	[InterfaceType(1)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted)]
+	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	[ComImport]
 	public interface IRdsCompoundDictionarySourceMappings
 	{

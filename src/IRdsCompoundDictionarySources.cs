@@ -9,7 +9,7 @@ namespace Dorlalix.P5.Interop.Rds
 	/// the standard COM enumerator marshaler.
 	/// </summary>
 	[Guid("ACE4622E-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IRdsCompoundDictionarySources : System.Collections.IEnumerable
 	{
@@ -35,7 +35,7 @@ namespace Dorlalix.P5.Interop.Rds
 		/// IEnumerator so that foreach works.
 		/// </summary>
 		[DispId(-4)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		System.Collections.IEnumerator GetEnumerator();

@@ -10,7 +10,7 @@ namespace Dorlalix.P5.Interop.Rds
 	/// Binding for the database object that holds reference dictionaries and their settings.
 	/// </summary>
 	[Guid("ACE4620C-23ED-4036-9FF0-064D455EFE48")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IRdsDatabase
 	{
@@ -29,7 +29,7 @@ namespace Dorlalix.P5.Interop.Rds
 		}
 
 		/// <summary>
-		/// Restricted in the type library (TypeLibFunc(1)), so it is hidden from late-bound
+		/// Restricted in the type library (TypeLibFuncFlags.FRestricted), so it is hidden from late-bound
 		/// clients.
 		/// </summary>
 		[ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")]
@@ -38,7 +38,7 @@ namespace Dorlalix.P5.Interop.Rds
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(44)]
-			[TypeLibFunc(1)]
+			[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[return: ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")]
 			get;
 		}

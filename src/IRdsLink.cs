@@ -123,9 +123,9 @@ namespace Dorlalix.P5.Interop.Rds
         [DispId(109)]
         IRdsParamControlCollection ParamControlCollection
         {
-            // TypeLibFunc(1) marks the getter restricted, so it is hidden from scripting clients
+            // FRestricted marks the getter restricted, so it is hidden from scripting clients
             // but callable from .NET.
-            [TypeLibFunc(1)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }

@@ -41,7 +41,7 @@ namespace Dorlalix.P5.Interop.Rds
         /// IEnumVARIANT so foreach works.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
         IEnumerator GetEnumerator();
 

@@ -38,7 +38,7 @@ namespace Dorlalix.P5.Interop.Rds
         /// must be cast to IRdsLinkInstance.
         /// </summary>
         [DispId(-4)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(EnumeratorToEnumVariantMarshaler))]
         IEnumerator GetEnumerator();
 

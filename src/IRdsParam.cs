@@ -115,7 +115,7 @@ namespace Dorlalix.P5.Interop.Rds
         {
             // Restricted getter, hidden from scripting clients; it returns an attribute distinct
             // from Attribute despite the shared summary.
-            [TypeLibFunc(1)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [return: MarshalAs(UnmanagedType.Interface)]
             get;
         }

@@ -25,12 +25,12 @@ namespace Dorlalix.P5.Interop.Rds
     }
 
     /// <summary>
-    /// TypeLibType(4160) is 0x1040, which is dispatchable (0x1000) plus dual (0x40). Callers may
+    /// The interface is dispatchable and dual. Callers may
     /// bind through the vtable or through IDispatch using the DispIds below.
     /// </summary>
     [
         ComImport,
-        TypeLibType(4160),
+        TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable),
         Guid("ACE46139-23ED-4036-9FF0-064D455EFE48")
     ]
     public interface IMetaAttribute : Dorlalix.P5.Interop.Metabase.INamedEntity
@@ -74,10 +74,10 @@ namespace Dorlalix.P5.Interop.Rds
         [DispId(142)] Dorlalix.P5.Interop.Db.ITableField Field { [DispId(142)] [MethodImpl(MethodImplOptions.InternalCall)]  [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         /// <summary>
-        /// TypeLibFunc(1) is the restricted flag. Scripting clients do not see this member, but it
+        /// FRestricted is the restricted flag. Scripting clients do not see this member, but it
         /// stays in the vtable and must keep its position.
         /// </summary>
-        [DispId(144)] IMetaDictionary ReferenceDictionary { [DispId(144)] [TypeLibFunc(1)] [MethodImpl(MethodImplOptions.InternalCall)]  [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(144)] [TypeLibFunc(1)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(144)] IMetaDictionary ReferenceDictionary { [DispId(144)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)] [MethodImpl(MethodImplOptions.InternalCall)]  [return: MarshalAs(UnmanagedType.Interface)] get; [DispId(144)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
         [DispId(146)] int FieldSize { [DispId(146)] [MethodImpl(MethodImplOptions.InternalCall)]  get; [DispId(146)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
@@ -91,7 +91,7 @@ namespace Dorlalix.P5.Interop.Rds
 
         [DispId(156)] int BasisIndex { [DispId(156)] [MethodImpl(MethodImplOptions.InternalCall)]  get; }
 
-        [DispId(158)] [ComAliasName("Dorlalix.P5.Interop.Rds.MetaAttributeKind2")] MetaAttributeKind2 Kind2 { [DispId(158)] [TypeLibFunc(1)] [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("Dorlalix.P5.Interop.Rds.MetaAttributeKind2")] get; [DispId(158)] [TypeLibFunc(1)] [MethodImpl(MethodImplOptions.InternalCall)]  set; }
+        [DispId(158)] [ComAliasName("Dorlalix.P5.Interop.Rds.MetaAttributeKind2")] MetaAttributeKind2 Kind2 { [DispId(158)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)] [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("Dorlalix.P5.Interop.Rds.MetaAttributeKind2")] get; [DispId(158)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)] [MethodImpl(MethodImplOptions.InternalCall)]  set; }
 
         [DispId(160)] bool Predefined { [DispId(160)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
@@ -104,7 +104,7 @@ namespace Dorlalix.P5.Interop.Rds
 
         [DispId(166)] [ComAliasName("Dorlalix.P5.Interop.Rds.MetaAttributeTag")] MetaAttributeTag Tag { [DispId(166)] [MethodImpl(MethodImplOptions.InternalCall)] [return: ComAliasName("Dorlalix.P5.Interop.Rds.MetaAttributeTag")] get; [DispId(166)] [MethodImpl(MethodImplOptions.InternalCall)]  set; }
 
-        [DispId(167)] bool Changeable { [DispId(167)] [TypeLibFunc(1)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(167)] bool Changeable { [DispId(167)] [TypeLibFunc(TypeLibFuncFlags.FRestricted)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
         [DispId(168)] object TagData { [DispId(168)] [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; [DispId(168)] [MethodImpl(MethodImplOptions.InternalCall)]  set; }
     }
@@ -115,7 +115,7 @@ namespace Dorlalix.P5.Interop.Rds
     /// </summary>
     [
         ComImport,
-        TypeLibType(4160),
+        TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable),
         Guid("ACE46163-23ED-4036-9FF0-064D455EFE48")
     ]
     public interface IMetaAttributeHierarchySetup
@@ -138,7 +138,7 @@ namespace Dorlalix.P5.Interop.Rds
 
     [
         ComImport,
-        TypeLibType(4160),
+        TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable),
         Guid("ACE46150-23ED-4036-9FF0-064D455EFE48")
     ]
     public interface IMetaAttributeNaming : Dorlalix.P5.Interop.ForeSystem.INamedEntityModel

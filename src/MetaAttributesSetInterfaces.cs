@@ -6,10 +6,10 @@ namespace Dorlalix.P5.Interop.Rds
 {
 	/// <summary>
 	/// The member order below fixes the vtable slots, so members must not be reordered, inserted or
-	/// removed. TypeLibType 0x1040 marks the interface as dual and dispatchable, so each member
+	/// removed. FDual and FDispatchable mark the interface as dual and dispatchable, so each member
 	/// needs both its vtable position and its DispId.
 	/// </summary>
-	[ComImport, Guid("ACE46153-23ED-4036-9FF0-064D455EFE48"), TypeLibType(0x1040)]
+	[ComImport, Guid("ACE46153-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IMetaAttributesSet : IEnumerable
 	{
 		/// <summary>
@@ -36,10 +36,10 @@ namespace Dorlalix.P5.Interop.Rds
 
 		/// <summary>
 		/// DispId -4 is the COM new-enum member. The custom marshaler wraps the native enumerator
-		/// as an IEnumerator, which lets foreach work over the set. TypeLibFunc 1 hides the member
+		/// as an IEnumerator, which lets foreach work over the set. FRestricted hides the member
 		/// from late-bound browsing.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1), DispId(-4)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 
@@ -109,7 +109,7 @@ namespace Dorlalix.P5.Interop.Rds
 		[DispId(1610743822)]
 		new string AllAttributes
 		{
-			[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1), DispId(1610743822)]
+			[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(1610743822)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 		}
@@ -135,7 +135,7 @@ namespace Dorlalix.P5.Interop.Rds
 	/// ComImport interface does not inherit slots from its C# base. Dropping or reordering a
 	/// repeated member shifts Add and Remove onto the wrong native functions.
 	/// </summary>
-	[ComImport, Guid("ACE46154-23ED-4036-9FF0-064D455EFE48"), TypeLibType(0x1040)]
+	[ComImport, Guid("ACE46154-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IMetaAttributesSubset : IMetaAttributesSet, IEnumerable
 	{
 		/// <summary>
@@ -157,7 +157,7 @@ namespace Dorlalix.P5.Interop.Rds
 			get;
 		}
 
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1), DispId(-4)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 
@@ -224,7 +224,7 @@ namespace Dorlalix.P5.Interop.Rds
 		[DispId(1610743822)]
 		new string AllAttributes
 		{
-			[MethodImpl(MethodImplOptions.InternalCall), DispId(1610743822), TypeLibFunc((short)1)]
+			[MethodImpl(MethodImplOptions.InternalCall), DispId(1610743822), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 		}
@@ -258,7 +258,7 @@ namespace Dorlalix.P5.Interop.Rds
 	/// Member order here sets vtable slots. Value has both a getter and a setter, which occupy two
 	/// adjacent slots under the same DispId.
 	/// </summary>
-	[ComImport, Guid("ACE46146-23ED-4036-9FF0-064D455EFE48"), TypeLibType(0x1040)]
+	[ComImport, Guid("ACE46146-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IMetaDataMember
 	{
 		[DispId(102)]
@@ -300,7 +300,7 @@ namespace Dorlalix.P5.Interop.Rds
 	/// same DispIds, so that the native vtable lines up. Collection members start at DispId 202 and
 	/// follow those slots.
 	/// </summary>
-	[ComImport, Guid("ACE46149-23ED-4036-9FF0-064D455EFE48"), TypeLibType(0x1040)]
+	[ComImport, Guid("ACE46149-23ED-4036-9FF0-064D455EFE48"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface IMetaDataMemberCollection : IMetaDataMemberSimple, IEnumerable
 	{
 		[DispId(102)]
@@ -342,7 +342,7 @@ namespace Dorlalix.P5.Interop.Rds
 		{
 			// Restricted member. It is returned as an int, not a bool, to match the native
 			// signature.
-			[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1), DispId(116)]
+			[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(116)]
 			get;
 		}
 
@@ -371,7 +371,7 @@ namespace Dorlalix.P5.Interop.Rds
 		/// <summary>
 		/// DispId -4 with the enum-variant marshaler lets foreach iterate over the data members.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)1), DispId(-4)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();
 

@@ -138,10 +138,10 @@ namespace Dorlalix.P5.Interop.Rds
 		[DispId(1610743815), MethodImpl(MethodImplOptions.InternalCall)]
 		void PersistChanges([In] bool Force = false);
 
-		[DispId(1610743816), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
+		[DispId(1610743816), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void MarkForDeletion([In] bool Cascade = false);
 
-		[TypeLibFunc(1), DispId(1610743817), MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(1610743817), MethodImpl(MethodImplOptions.InternalCall)]
 		void ReCreateNew([In] int Options);
 
 		/// <summary>
@@ -149,7 +149,7 @@ namespace Dorlalix.P5.Interop.Rds
 		/// argument uses the same DictionaryGetDataOptions flags as
 		/// IMetaDictionaryInstance.GetDataO.
 		/// </summary>
-		[TypeLibFunc(1), DispId(1610743818), MethodImpl(MethodImplOptions.InternalCall)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(1610743818), MethodImpl(MethodImplOptions.InternalCall)]
 		void Fetch([In, ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] uint Element, [In, ComAliasName("Dorlalix.P5.Interop.Rds.DictionaryGetDataOptions")] DictionaryGetDataOptions Options);
 
 		[DispId(1610743819)]
@@ -226,7 +226,7 @@ namespace Dorlalix.P5.Interop.Rds
 		IMetaDictionaryData GetDataO([In, ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] uint Element, 
 			[In, ComAliasName("Dorlalix.P5.Interop.Rds.DictionaryGetDataOptions")] DictionaryGetDataOptions Options = DictionaryGetDataOptions.dgdoNone);
 
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1), DispId(154)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(154)]
 		void CopyData([In, MarshalAs(UnmanagedType.BStr)] string Attribute, [In, ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] uint ReferenceKey, [In, ComAliasName("Dorlalix.P5.Interop.ForeSystem.OKEY")] uint ReferenceKeyNew);
 
 		[DispId(1610743813), MethodImpl(MethodImplOptions.InternalCall)]
@@ -243,24 +243,24 @@ namespace Dorlalix.P5.Interop.Rds
 		/// code that was already compiled against this interface.
 		/// </summary>
 		[DispId(1610743815), IndexerName("SchemeC")]
-		IMetaSchemeInstance this[[In, MarshalAs(UnmanagedType.Interface)] IMetabaseBindContext Context] { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1), DispId(1610743815)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		IMetaSchemeInstance this[[In, MarshalAs(UnmanagedType.Interface)] IMetabaseBindContext Context] { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(1610743815)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
 		/// <summary>
 		/// Outer and the return value are marshalled as IUnknown rather than as a typed interface,
 		/// so callers have to cast the returned object to the interface they need.
 		/// </summary>
-		[DispId(1610743816), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
+		[DispId(1610743816), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.IUnknown)]
 		object CreateLookupO([In, MarshalAs(UnmanagedType.IUnknown)] object Outer);
 
-		[MethodImpl(MethodImplOptions.InternalCall), DispId(1610743817), TypeLibFunc(1)]
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(1610743817), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		IOrmConditions NewConditions();
 
 		[DispId(1610743818)]
 		object Scheme { [DispId(1610743818), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
 
-		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1), DispId(1610743819)]
+		[MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(1610743819)]
 		[return: MarshalAs(UnmanagedType.IUnknown)]
 		object CreateDataO([In, MarshalAs(UnmanagedType.IUnknown)] object Outer);
 	}
@@ -475,7 +475,7 @@ namespace Dorlalix.P5.Interop.Rds
 		void GetKeys([In] Array Attributes, [In, MarshalAs(UnmanagedType.Interface)] IMatrixModel Result);
 
 		[DispId(220)]
-		IOrmQuery Query { [DispId(220), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		IOrmQuery Query { [DispId(220), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
 		/// <param name="Options">
 		/// 	<para>
@@ -534,7 +534,7 @@ namespace Dorlalix.P5.Interop.Rds
 		/// 		</p>
 		/// 	</para>
 		/// </param>
-		[DispId(304), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
+		[DispId(304), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		void OpenO([In] int QueryOptions, [In, ComAliasName("Dorlalix.P5.Interop.Rds.DictionaryCursorOptions")] DictionaryCursorOptions Options);
 
 		/// <summary>

@@ -14,8 +14,8 @@ namespace Dorlalix.P5.Interop.Rds
     /// adding, removing or reordering one shifts every later slot.
     /// </summary>
     [ComImport()]
-    [InterfaceType((short)1)]
-    [TypeLibType((short)768)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted)]
     [Guid("ACE46160-23ED-4036-9FF0-064D455EFE48")]
     public interface IMetaScheme
     {
@@ -31,8 +31,8 @@ namespace Dorlalix.P5.Interop.Rds
         IMetaSchemeInstance OpenC([In, MarshalAs(UnmanagedType.Interface)] IMetabaseBindContext Context);
     }
     [ComImport()]
-    [InterfaceType((short)1)]
-    [TypeLibType((short)768)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted)]
     [Guid("ACE46168-23ED-4036-9FF0-064D455EFE48")]
     public interface IMetaSchemeInstance
     {
@@ -63,8 +63,8 @@ namespace Dorlalix.P5.Interop.Rds
     /// </summary>
     [ComImport()]
     [Guid("ACE46169-23ED-4036-9FF0-064D455EFE48")]
-    [InterfaceType((short)1)]
-    [TypeLibType((short)768)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FRestricted)]
     public interface IMetaSchemeOuter
     {
         [DispId(0x60010000)]
@@ -75,12 +75,12 @@ namespace Dorlalix.P5.Interop.Rds
         }
     }
     /// <summary>
-    /// TypeLibType 4160 marks this as a dual, dispatchable interface. Both the vtable order and the
+    /// FDual and FDispatchable mark this as a dual, dispatchable interface. Both the vtable order and the
     /// DispIds must match the native type library.
     /// </summary>
     [ComImport()]
     [Guid("ACE4620E-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRdsAttribute : INamedEntity
     {
         /// <summary>
@@ -159,9 +159,9 @@ namespace Dorlalix.P5.Interop.Rds
             [return: ComAliasName("Dorlalix.P5.Interop.Rds.RdsAttributeKind")]
             [DispId(108)]
             get;
-            // TypeLibFunc 1 marks the setter as restricted in the type library. It is still in the
+            // FRestricted marks the setter as restricted in the type library. It is still in the
             // vtable, so removing it would shift later slots.
-            [TypeLibFunc((short)1)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [param: In]
             [param: ComAliasName("Dorlalix.P5.Interop.Rds.RdsAttributeKind")]
             [DispId(108)]
@@ -236,7 +236,7 @@ namespace Dorlalix.P5.Interop.Rds
             [return: ComAliasName("Dorlalix.P5.Interop.Rds.RdsPredefinedAttribute")]
             [DispId(124)]
             get;
-            [TypeLibFunc((short)1)]
+            [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
             [param: In]
             [param: ComAliasName("Dorlalix.P5.Interop.Rds.RdsPredefinedAttribute")]
             [DispId(124)]
@@ -245,7 +245,7 @@ namespace Dorlalix.P5.Interop.Rds
         /// <summary>
         /// Restricted like the Kind setter. Keep its place even if managed code never calls it.
         /// </summary>
-        [DispId(126), TypeLibFunc((short)1)]
+        [DispId(126), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void InitDefault([In] bool bNew);
         [DispId(130)]
         int ReadAccess
@@ -298,7 +298,7 @@ namespace Dorlalix.P5.Interop.Rds
         }
         [DispId(136)]
         IRdsAttributeTranslations Translations { [return: MarshalAs(UnmanagedType.Interface)] [DispId(136)] get; }
-        [DispId(137), TypeLibFunc((short)1)]
+        [DispId(137), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void InitDefaultName([In, MarshalAs(UnmanagedType.BStr)] string Value);
         /// <summary>
         /// MarshalAs Struct carries the value as a VARIANT, so only types convertible to a VARIANT
@@ -323,7 +323,7 @@ namespace Dorlalix.P5.Interop.Rds
     /// </summary>
     [ComImport]
     [Guid("ACE4615F-23ED-4036-9FF0-064D455EFE48")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IMetaMembersTree : IMetaMembersSet
     {
         /// <summary>
@@ -355,7 +355,7 @@ namespace Dorlalix.P5.Interop.Rds
     /// The Key, Id and Name members are redeclared for the same reason as in IRdsAttribute.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("ACE46250-23ED-4036-9FF0-064D455EFE48")]
     public interface IRdsAttributeInstance : INamedEntity
     {
@@ -401,7 +401,7 @@ namespace Dorlalix.P5.Interop.Rds
         bool IsControl { [DispId(108)] get; }
     }
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("ACE4617B-23ED-4036-9FF0-064D455EFE48")]
     public interface IMetaMembersTimeSet
     {

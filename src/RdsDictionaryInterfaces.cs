@@ -8,19 +8,19 @@ namespace Dorlalix.P5.Interop.Rds
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("ACE46247-23ED-4036-9FF0-064D455EFE48")]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Int16)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRdsDictionaryElementsLookup
     {
         /// <summary>
         /// InternalCall on every member means there is no managed body. The runtime routes the call
         /// through the COM vtable and turns a failing HRESULT into an exception.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(102)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(102)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Dorlalix.P5.Interop.Rds.IRdsDictionaryElementArray Lookup();
         
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(103)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(103)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Dorlalix.P5.Interop.Rds.IRdsDictionaryElementList LookupList();
@@ -29,11 +29,11 @@ namespace Dorlalix.P5.Interop.Rds
         /// The property's DispId is repeated on each accessor. Late-bound callers use that one id
         /// for both reading and writing, so the ids must stay equal.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(104)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(104)]
         Dorlalix.P5.Interop.Rds.IRdsDictionaryElementData Data
         {
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(104)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(104)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -42,34 +42,34 @@ namespace Dorlalix.P5.Interop.Rds
         /// Both accessors marshal as BSTR, so the string crosses the boundary as a COM-allocated
         /// copy. The marshaler frees the native side.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(106)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(106)]
         string Attributes
         {
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(106)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(106)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [param: global::System.Runtime.InteropServices.In()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(106)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(106)]
             set;
         }
 
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(108)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(108)]
         [global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.Rds.RdsElementsLookupOptions")]
         Dorlalix.P5.Interop.Rds.RdsElementsLookupOptions Options
         {
             [return: global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.Rds.RdsElementsLookupOptions")]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(108)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(108)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [param: global::System.Runtime.InteropServices.In()]
             [param: global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.Rds.RdsElementsLookupOptions")]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(108)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(108)]
             set;
         }
 
@@ -79,19 +79,19 @@ namespace Dorlalix.P5.Interop.Rds
         /// member that late-bound and other-language callers see.
         /// </summary>
         [global::System.Runtime.CompilerServices.IndexerNameAttribute("AttributeOptions")]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(110)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(110)]
         [global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.Rds.RdsElementsLookupOptions")]
         Dorlalix.P5.Interop.Rds.RdsElementsLookupOptions this[[global::System.Runtime.InteropServices.In()] int Index]
         {
             [return: global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.Rds.RdsElementsLookupOptions")]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(110)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(110)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [param: global::System.Runtime.InteropServices.In()]
             [param: global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.Rds.RdsElementsLookupOptions")]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(110)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(110)]
             set;
         }
     }
@@ -103,7 +103,7 @@ namespace Dorlalix.P5.Interop.Rds
     [global::System.Runtime.InteropServices.GuidAttribute("ACE46233-23ED-4036-9FF0-064D455EFE48")]
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Int16)(768)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | global::System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]
     public interface IRdsDictionaryEx
     {
         /// <summary>
@@ -111,7 +111,7 @@ namespace Dorlalix.P5.Interop.Rds
         /// same nType and rKey pair and must keep that parameter order.
         /// </summary>
         [global::System.Runtime.CompilerServices.IndexerNameAttribute("MbObject")]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(10)]
         Dorlalix.P5.Interop.Metabase.IMetabaseObject this[[global::System.Runtime.InteropServices.In()] int nType, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.ForeSystem.OKEY")] uint rKey]
         {
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -134,37 +134,37 @@ namespace Dorlalix.P5.Interop.Rds
     }
 	
     /// <summary>
-    /// This is a dual interface (4160 = FDispatchable + FDual). Vtable order and DispIds must both
+    /// This is a dual interface (FDispatchable + FDual). Vtable order and DispIds must both
     /// stay unchanged, because early-bound and late-bound callers depend on different ones.
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("ACE4622A-23ED-4036-9FF0-064D455EFE48")]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Int16)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRdsDictionaryInstance
     {
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(2)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
         Dorlalix.P5.Interop.Rds.IRdsDictionary Dictionary
         {
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(2)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(2)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
 
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(4)]
         Dorlalix.P5.Interop.Rds.IRdsParamValues ParamValues
         {
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(4)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
 
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(6)]
         Dorlalix.P5.Interop.Rds.IRdsDictionaryElements Elements
         {
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(6)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -173,11 +173,11 @@ namespace Dorlalix.P5.Interop.Rds
         /// Import and export take schema objects by interface pointer. The native side receives the
         /// pointer itself, with no managed copy made.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(7)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ImportData([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] Dorlalix.P5.Interop.Rds.IRdsImportSchema Schema);
 
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(8)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ExportData([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] Dorlalix.P5.Interop.Rds.IRdsExportSchema Schema);
 
@@ -186,7 +186,7 @@ namespace Dorlalix.P5.Interop.Rds
         /// compiler then passes false. Changing the default changes the behaviour of every call
         /// site compiled afterwards, but not of call sites already compiled.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(39)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(39)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void ClearData([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.OptionalAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute(false)] bool ForceClearReferences);
 
@@ -194,7 +194,7 @@ namespace Dorlalix.P5.Interop.Rds
         /// The dimension instance is passed as a raw interface pointer. A null argument is
         /// marshaled as a null pointer, and how it is handled is decided on the native side.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(40)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(40)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void AssignElements([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] Dorlalix.P5.Interop.Dimensions.IDimInstance Dimension);
 
@@ -202,20 +202,20 @@ namespace Dorlalix.P5.Interop.Rds
         /// The DispId 42 getter's attributes are listed in a different order from the other
         /// getters. Attribute order inside brackets has no effect on binding.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(42)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(42)]
         Dorlalix.P5.Interop.Rds.IRdsAttributesInstance Attributes
         {
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(42)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(42)]
             get;
         }
 
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(44)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(44)]
         Dorlalix.P5.Interop.Rds.IRdsLinksInstance Links
         {
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(44)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(44)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -225,7 +225,7 @@ namespace Dorlalix.P5.Interop.Rds
         /// native method therefore always receives a BSTR argument.
         /// </summary>
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(46)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(46)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Dorlalix.P5.Interop.Rds.IRdsDictionaryElementsLookup CreateLookup([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] [global::System.Runtime.InteropServices.OptionalAttribute()] [global::System.Runtime.InteropServices.DefaultParameterValueAttribute("")] string Attributes);
 
@@ -234,7 +234,7 @@ namespace Dorlalix.P5.Interop.Rds
         /// uint. Both are 32-bit unsigned values, so keys at or above 2147483648 round-trip only if
         /// callers keep them as uint.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(47)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(47)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         uint Insert([global::System.Runtime.InteropServices.In()] uint Parent, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] Dorlalix.P5.Interop.Rds.IRdsDictionaryElementData Data);
 
@@ -242,21 +242,21 @@ namespace Dorlalix.P5.Interop.Rds
         /// Update, Delete and Data all take the element key returned by Insert or by a lookup. They
         /// must be given the same unsigned value, not a position index.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(48)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(48)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Update([global::System.Runtime.InteropServices.In()] uint Element, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] Dorlalix.P5.Interop.Rds.IRdsDictionaryElementData Data);
 
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(49)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(49)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Delete([global::System.Runtime.InteropServices.In()] uint Element);
 
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(50)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(50)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Dorlalix.P5.Interop.Rds.IRdsDictionaryElementData Data([global::System.Runtime.InteropServices.In()] uint Element);
 
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(51)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(51)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Dorlalix.P5.Interop.Rds.IRdsDictionaryElementData CreateElementData();
 
@@ -264,7 +264,7 @@ namespace Dorlalix.P5.Interop.Rds
         /// FRestricted hides this method from macro and scripting languages. It stays callable from
         /// managed code through the vtable.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(52)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(52)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool IsNameExist([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
@@ -274,7 +274,7 @@ namespace Dorlalix.P5.Interop.Rds
         /// interface, so the gap must be preserved rather than closed.
         /// </summary>
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(53)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(53)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Dorlalix.P5.Interop.Dimensions.IDimInstance CreateDimInstance();
 
@@ -282,48 +282,48 @@ namespace Dorlalix.P5.Interop.Rds
         /// FetchAll and ShowHidden each have a getter and a setter bound to the same DispId. The
         /// get slot comes before the set slot in the vtable.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(55)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(55)]
         bool FetchAll
         {
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(55)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(55)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [param: global::System.Runtime.InteropServices.In()]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(55)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(55)]
             set;
         }
 
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(56)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(56)]
         bool ShowHidden
         {
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(56)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(56)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [param: global::System.Runtime.InteropServices.In()]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(56)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(56)]
             set;
         }
     }
 	
     /// <summary>
-    /// This interface is IUnknown-based with flags 768 (FRestricted + FOleAutomation). The DispId
+    /// This interface is IUnknown-based with flags FRestricted + FOleAutomation. The DispId
     /// on Dictionary does not take part in vtable binding.
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("ACE46239-23ED-4036-9FF0-064D455EFE48")]
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Int16)(768)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | global::System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]
     public interface IRdsDictionaryItemEx
     {
         /// <summary>
         /// The getter has no DispId of its own and relies on the one on the property. Only vtable
         /// position matters for this IUnknown-based interface.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(8)]
         Dorlalix.P5.Interop.Rds.IRdsDictionary Dictionary
         {
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
@@ -359,7 +359,7 @@ namespace Dorlalix.P5.Interop.Rds
     [global::System.Runtime.InteropServices.GuidAttribute("ACE46243-23ED-4036-9FF0-064D455EFE48")]
     [global::System.Runtime.InteropServices.ComImport()]
     [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Int16)(768)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation | global::System.Runtime.InteropServices.TypeLibTypeFlags.FRestricted)]
     public interface IRdsDictionaryItemsEx
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -375,7 +375,7 @@ namespace Dorlalix.P5.Interop.Rds
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("ACE46256-23ED-4036-9FF0-064D455EFE48")]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Int16)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRdsDictionarySet : global::System.Collections.IEnumerable
     {
         /// <summary>
@@ -386,7 +386,7 @@ namespace Dorlalix.P5.Interop.Rds
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3" +
             "a")]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(-4)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new global::System.Collections.IEnumerator GetEnumerator();
@@ -395,11 +395,11 @@ namespace Dorlalix.P5.Interop.Rds
         /// DispId 0 is DISPID_VALUE, so the index is the default member for late-bound callers.
         /// coll(i) in scripting maps to this getter.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(0)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(0)]
         Dorlalix.P5.Interop.Rds.IRdsDictionary this[[global::System.Runtime.InteropServices.In()] int Index]
         {
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(0)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(0)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -408,10 +408,10 @@ namespace Dorlalix.P5.Interop.Rds
         /// Count is read-only. Index-based calls such as the indexer, Remove and Move are expected
         /// to stay within the range reported here.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(22)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(22)]
         int Count
         {
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(22)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(22)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -422,12 +422,12 @@ namespace Dorlalix.P5.Interop.Rds
         /// slot.
         /// </summary>
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(24)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(24)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Dorlalix.P5.Interop.Rds.IRdsDictionary FindByKey([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.ForeSystem.OKEY")] uint Key);
 
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(26)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(26)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Dorlalix.P5.Interop.Rds.IRdsDictionary FindById([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Id);
 
@@ -435,19 +435,19 @@ namespace Dorlalix.P5.Interop.Rds
         /// Remove and RemoveByKey report their result as bool, which is marshaled from a Win32
         /// BOOL.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(28)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(28)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool Remove([global::System.Runtime.InteropServices.In()] int Index);
 
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(30)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(30)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool RemoveByKey([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.ForeSystem.OKEY")] uint Key);
 
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(32)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(32)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Move([global::System.Runtime.InteropServices.In()] int IndexFrom, [global::System.Runtime.InteropServices.In()] int IndexTo);
 
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(34)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(34)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Clear();
 
@@ -455,31 +455,31 @@ namespace Dorlalix.P5.Interop.Rds
         /// Add has DispId 50 but is declared last, so its vtable slot is after Clear. The order of
         /// declaration, not the DispId value, fixes its slot.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(50)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(50)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int Add([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] Dorlalix.P5.Interop.Rds.IRdsDictionary Value);
     }
 	
     [global::System.Runtime.InteropServices.GuidAttribute("ACE4624B-23ED-4036-9FF0-064D455EFE48")]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Int16)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRdsDictionarySource
     {
         /// <summary>
         /// Instance and GetRdsDictionaryInstance both return IRdsDictionaryInstance. The second is
         /// FRestricted, so scripting languages see only the property.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(100)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(100)]
         Dorlalix.P5.Interop.Rds.IRdsDictionaryInstance Instance
         {
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(100)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(100)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
 
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(500)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(500)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Dorlalix.P5.Interop.Rds.IRdsDictionaryInstance GetRdsDictionaryInstance([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] Dorlalix.P5.Interop.Metabase.IMetabaseObjectParamValues Values);
@@ -487,42 +487,42 @@ namespace Dorlalix.P5.Interop.Rds
 	
     [global::System.Runtime.InteropServices.GuidAttribute("ACE4617E-23ED-4036-9FF0-064D455EFE48")]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Int16)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRdsDictionaryTranslation
     {
         /// <summary>
         /// Locale is read-only on a single translation. Only Name can be set here, and the set of
         /// locales is managed through IRdsDictionaryTranslations.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(100)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(100)]
         [global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.ForeSystem.LocaleCodeID")]
         Dorlalix.P5.Interop.ForeSystem.LocaleCodeID Locale
         {
             [return: global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.ForeSystem.LocaleCodeID")]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(100)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(100)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
 
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(101)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(101)]
         string Name
         {
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(101)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(101)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [param: global::System.Runtime.InteropServices.In()]
             [param: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(101)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(101)]
             set;
         }
 
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(102)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(102)]
         bool IsDefault
         {
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(102)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(102)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -534,34 +534,34 @@ namespace Dorlalix.P5.Interop.Rds
     /// </summary>
     [global::System.Runtime.InteropServices.GuidAttribute("ACE4617F-23ED-4036-9FF0-064D455EFE48")]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((global::System.Int16)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRdsDictionaryTranslations : global::System.Collections.IEnumerable
     {
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cu" +
             "stomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3" +
             "a")]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(-4)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(-4)]
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         new global::System.Collections.IEnumerator GetEnumerator();
 
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(100)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(100)]
         bool IsOn
         {
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(100)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(100)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
 
             [param: global::System.Runtime.InteropServices.In()]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(100)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(100)]
             set;
         }
 
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(101)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(101)]
         int Count
         {
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(101)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(101)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -569,11 +569,11 @@ namespace Dorlalix.P5.Interop.Rds
         /// <summary>
         /// DispId 0 makes the index the default member, as in IRdsDictionarySet.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(0)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(0)]
         Dorlalix.P5.Interop.Rds.IRdsDictionaryTranslation this[[global::System.Runtime.InteropServices.In()] int Index]
         {
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(0)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(0)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
@@ -585,7 +585,7 @@ namespace Dorlalix.P5.Interop.Rds
         /// </summary>
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(102)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(102)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         string get_Name([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.ForeSystem.LocaleCodeID")] Dorlalix.P5.Interop.ForeSystem.LocaleCodeID Locale);
         
@@ -595,7 +595,7 @@ namespace Dorlalix.P5.Interop.Rds
         /// </summary>
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(102)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(102)]
         void set_Name([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.ForeSystem.LocaleCodeID")] Dorlalix.P5.Interop.ForeSystem.LocaleCodeID Locale, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Result);
         
         /// <summary>
@@ -604,12 +604,12 @@ namespace Dorlalix.P5.Interop.Rds
         /// </summary>
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [return: global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.ForeSystem.LocaleCodeID")]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(103)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(103)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Dorlalix.P5.Interop.ForeSystem.LocaleCodeID get_Locale([global::System.Runtime.InteropServices.In()] int Index);
 
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(104)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(104)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Dorlalix.P5.Interop.Rds.IRdsDictionaryTranslation FindByLocale([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.ForeSystem.LocaleCodeID")] Dorlalix.P5.Interop.ForeSystem.LocaleCodeID Locale);
 
@@ -617,11 +617,11 @@ namespace Dorlalix.P5.Interop.Rds
         /// The collection is removed from either by locale (RemoveByLocale) or by position
         /// (Remove). Both return a bool result marshaled from a Win32 BOOL.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(105)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(105)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool RemoveByLocale([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.ForeSystem.LocaleCodeID")] Dorlalix.P5.Interop.ForeSystem.LocaleCodeID Locale);
 
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(106)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(106)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         bool Remove([global::System.Runtime.InteropServices.In()] int Index);
 
@@ -630,11 +630,11 @@ namespace Dorlalix.P5.Interop.Rds
         /// through that object or through set_Name.
         /// </summary>
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(107)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(107)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         Dorlalix.P5.Interop.Rds.IRdsDictionaryTranslation Add([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.ForeSystem.LocaleCodeID")] Dorlalix.P5.Interop.ForeSystem.LocaleCodeID Locale);
 
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(108)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(108)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Clear();
 
@@ -642,12 +642,12 @@ namespace Dorlalix.P5.Interop.Rds
         /// DefaultLocale has only a getter and is declared last. It occupies the final vtable slot
         /// of this interface.
         /// </summary>
-        [global::System.Runtime.InteropServices.DispIdAttribute(((int)(109)))]
+        [global::System.Runtime.InteropServices.DispIdAttribute(109)]
         [global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.ForeSystem.LocaleCodeID")]
         Dorlalix.P5.Interop.ForeSystem.LocaleCodeID DefaultLocale
         {
             [return: global::System.Runtime.InteropServices.ComAliasNameAttribute("Dorlalix.P5.Interop.ForeSystem.LocaleCodeID")]
-            [global::System.Runtime.InteropServices.DispIdAttribute(((int)(109)))]
+            [global::System.Runtime.InteropServices.DispIdAttribute(109)]
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
         }
