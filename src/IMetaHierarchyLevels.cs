@@ -41,9 +41,7 @@ public interface IMetaHierarchyLevels : IEnumerable {
     [MethodImpl(MethodImplOptions.InternalCall)]
     [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [DispId(-4)]
-    [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, " +
-        "CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d5" +
-        "0a3a")]
+    [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     IEnumerator GetEnumerator();
     
     [MethodImpl(MethodImplOptions.InternalCall)]
