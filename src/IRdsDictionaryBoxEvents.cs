@@ -7,7 +7,7 @@ namespace Dorlalix.P5.Interop.Rds
     /// <summary>
     /// The dictionary box's source interface: the control calls these methods on every sink that
     /// is advised on its connection point. The GUID is the IID the event provider asks the control
-    /// for, so the two must stay equal.
+    /// for.
     /// </summary>
     [ComImport]
     [Guid("ACE4624D-23ED-4036-9FF0-064D455EFE48")]

@@ -35,13 +35,13 @@ namespace Dorlalix.P5.Interop.Rds
         /// </summary>
         private void Init()
         {
-            IConnectionPoint oSink = null;
-            Guid IID_IRdsDictionaryBoxEvents = new Guid("ace4624d-23ed-4036-9ff0-064d455efe48");
+            IConnectionPoint connectionPoint = null;
+            Guid IID_IRdsDictionaryBoxEvents = typeof(IRdsDictionaryBoxEvents).GUID;
             // The IID must match the source interface the control declares. If the container has
             // no connection point for it, interop surfaces the failing HRESULT as an exception. In
             // that case neither field is set, so the next add tries Init again.
-            m_ConnectionPointContainer.FindConnectionPoint(ref IID_IRdsDictionaryBoxEvents, out oSink);
-            m_ConnectionPoint = (IConnectionPoint)oSink;
+            m_ConnectionPointContainer.FindConnectionPoint(ref IID_IRdsDictionaryBoxEvents, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // A new list is created on every reconnection, because the remove that released the
             // previous connection point also dropped the previous list.
             m_aEventSinkHelpers = new ArrayList();

@@ -76,30 +76,30 @@ namespace Dorlalix.P5.Interop.Rds
             this.m_OnAfterElementDeleteDelegate = null;
         }
 
-        public void OnAfterElementAdd(object a, RdsDictionaryBoxEventArgs b)
+        public void OnAfterElementAdd(object Sender, RdsDictionaryBoxEventArgs Args)
         {
             // Read the field once per check and call; if another thread clears it between the test
             // and the call, the call throws, so handlers are expected to be changed on the thread
             // that raises events.
             if (this.m_OnAfterElementAddDelegate != null)
             {
-                this.m_OnAfterElementAddDelegate(a, b);
+                this.m_OnAfterElementAddDelegate(Sender, Args);
             }
         }
 
-        public void OnAfterElementChange(object a, RdsDictionaryBoxEventArgs b)
+        public void OnAfterElementChange(object Sender, RdsDictionaryBoxEventArgs Args)
         {
             if (this.m_OnAfterElementChangeDelegate != null)
             {
-                this.m_OnAfterElementChangeDelegate(a, b);
+                this.m_OnAfterElementChangeDelegate(Sender, Args);
             }
         }
 
-        public void OnAfterElementDelete(object a, RdsDictionaryBoxEventArgs b)
+        public void OnAfterElementDelete(object Sender, RdsDictionaryBoxEventArgs Args)
         {
             if (this.m_OnAfterElementDeleteDelegate != null)
             {
-                this.m_OnAfterElementDeleteDelegate(a, b);
+                this.m_OnAfterElementDeleteDelegate(Sender, Args);
             }
         }
 
@@ -107,11 +107,11 @@ namespace Dorlalix.P5.Interop.Rds
         /// Raised before the element is added, so a handler can inspect the pending element through
         /// the event arguments before the after-add event follows.
         /// </summary>
-        public void OnBeforeElementAdd(object a, RdsDictionaryBoxEventArgs b)
+        public void OnBeforeElementAdd(object Sender, RdsDictionaryBoxEventArgs Args)
         {
             if (this.m_OnBeforeElementAddDelegate != null)
             {
-                this.m_OnBeforeElementAddDelegate(a, b);
+                this.m_OnBeforeElementAddDelegate(Sender, Args);
             }
         }
 
@@ -119,11 +119,11 @@ namespace Dorlalix.P5.Interop.Rds
         /// Before-change counterpart of OnAfterElementChange; both share the same argument type, so
         /// one handler method can serve either event.
         /// </summary>
-        public void OnBeforeElementChange(object a, RdsDictionaryBoxEventArgs b)
+        public void OnBeforeElementChange(object Sender, RdsDictionaryBoxEventArgs Args)
         {
             if (this.m_OnBeforeElementChangeDelegate != null)
             {
-                this.m_OnBeforeElementChangeDelegate(a, b);
+                this.m_OnBeforeElementChangeDelegate(Sender, Args);
             }
         }
 
@@ -131,51 +131,51 @@ namespace Dorlalix.P5.Interop.Rds
         /// Raised before an element is removed; the after-delete event comes later, once the
         /// element is gone.
         /// </summary>
-        public void OnBeforeElementDelete(object a, RdsDictionaryBoxEventArgs b)
+        public void OnBeforeElementDelete(object Sender, RdsDictionaryBoxEventArgs Args)
         {
             if (this.m_OnBeforeElementDeleteDelegate != null)
             {
-                this.m_OnBeforeElementDeleteDelegate(a, b);
+                this.m_OnBeforeElementDeleteDelegate(Sender, Args);
             }
         }
 
-        public void OnBeginDrag(object a, BeginDragEventArgs b)
+        public void OnBeginDrag(object Sender, BeginDragEventArgs Args)
         {
             if (this.m_OnBeginDragDelegate != null)
             {
-                this.m_OnBeginDragDelegate(a, b);
+                this.m_OnBeginDragDelegate(Sender, Args);
             }
         }
 
-        public void OnClick(object a, MouseEventArgs b)
+        public void OnClick(object Sender, MouseEventArgs Args)
         {
             if (this.m_OnClickDelegate != null)
             {
-                this.m_OnClickDelegate(a, b);
+                this.m_OnClickDelegate(Sender, Args);
             }
         }
 
-        public void OnDblClick(object a, MouseEventArgs b)
+        public void OnDblClick(object Sender, MouseEventArgs Args)
         {
             if (this.m_OnDblClickDelegate != null)
             {
-                this.m_OnDblClickDelegate(a, b);
+                this.m_OnDblClickDelegate(Sender, Args);
             }
         }
 
-        public void OnDragDrop(object a, DragEventArgs b)
+        public void OnDragDrop(object Sender, DragEventArgs Args)
         {
             if (this.m_OnDragDropDelegate != null)
             {
-                this.m_OnDragDropDelegate(a, b);
+                this.m_OnDragDropDelegate(Sender, Args);
             }
         }
 
-        public void OnDragEnter(object a, DragEventArgs b)
+        public void OnDragEnter(object Sender, DragEventArgs Args)
         {
             if (this.m_OnDragEnterDelegate != null)
             {
-                this.m_OnDragEnterDelegate(a, b);
+                this.m_OnDragEnterDelegate(Sender, Args);
             }
         }
 
@@ -183,46 +183,46 @@ namespace Dorlalix.P5.Interop.Rds
         /// Drag leave carries plain EventArgs because the drag has already left and there is no
         /// drop position or data to report.
         /// </summary>
-        public void OnDragLeave(object a, EventArgs b)
+        public void OnDragLeave(object Sender, EventArgs Args)
         {
             if (this.m_OnDragLeaveDelegate != null)
             {
-                this.m_OnDragLeaveDelegate(a, b);
+                this.m_OnDragLeaveDelegate(Sender, Args);
             }
         }
 
-        public void OnDragOver(object a, DragEventArgs b)
+        public void OnDragOver(object Sender, DragEventArgs Args)
         {
             if (this.m_OnDragOverDelegate != null)
             {
-                this.m_OnDragOverDelegate(a, b);
+                this.m_OnDragOverDelegate(Sender, Args);
             }
         }
 
         /// <summary>
         /// Focus events carry no data beyond the sender.
         /// </summary>
-        public void OnEnter(object a, EventArgs b)
+        public void OnEnter(object Sender, EventArgs Args)
         {
             if (this.m_OnEnterDelegate != null)
             {
-                this.m_OnEnterDelegate(a, b);
+                this.m_OnEnterDelegate(Sender, Args);
             }
         }
 
-        public void OnExit(object a, EventArgs b)
+        public void OnExit(object Sender, EventArgs Args)
         {
             if (this.m_OnExitDelegate != null)
             {
-                this.m_OnExitDelegate(a, b);
+                this.m_OnExitDelegate(Sender, Args);
             }
         }
 
-        public void OnKeyDown(object a, KeyEventArgs b)
+        public void OnKeyDown(object Sender, KeyEventArgs Args)
         {
             if (this.m_OnKeyDownDelegate != null)
             {
-                this.m_OnKeyDownDelegate(a, b);
+                this.m_OnKeyDownDelegate(Sender, Args);
             }
         }
 
@@ -230,27 +230,27 @@ namespace Dorlalix.P5.Interop.Rds
         /// Key preview has its own argument type, separate from key down and key up, so a handler
         /// must be attached to it explicitly to see keys before the other key events.
         /// </summary>
-        public void OnKeyPreview(object a, KeyPreviewEventArgs b)
+        public void OnKeyPreview(object Sender, KeyPreviewEventArgs Args)
         {
             if (this.m_OnKeyPreviewDelegate != null)
             {
-                this.m_OnKeyPreviewDelegate(a, b);
+                this.m_OnKeyPreviewDelegate(Sender, Args);
             }
         }
 
-        public void OnKeyPress(object a, KeyPressEventArgs b)
+        public void OnKeyPress(object Sender, KeyPressEventArgs Args)
         {
             if (this.m_OnKeyPressDelegate != null)
             {
-                this.m_OnKeyPressDelegate(a, b);
+                this.m_OnKeyPressDelegate(Sender, Args);
             }
         }
 
-        public void OnKeyUp(object a, KeyEventArgs b)
+        public void OnKeyUp(object Sender, KeyEventArgs Args)
         {
             if (this.m_OnKeyUpDelegate != null)
             {
-                this.m_OnKeyUpDelegate(a, b);
+                this.m_OnKeyUpDelegate(Sender, Args);
             }
         }
 
@@ -258,38 +258,38 @@ namespace Dorlalix.P5.Interop.Rds
         /// Mouse down and up take MouseClickEventArgs, while click, double click and move take
         /// MouseEventArgs; a handler written for one type cannot be attached to the other.
         /// </summary>
-        public void OnMouseDown(object a, MouseClickEventArgs b)
+        public void OnMouseDown(object Sender, MouseClickEventArgs Args)
         {
             if (this.m_OnMouseDownDelegate != null)
             {
-                this.m_OnMouseDownDelegate(a, b);
+                this.m_OnMouseDownDelegate(Sender, Args);
             }
         }
 
-        public void OnMouseMove(object a, MouseEventArgs b)
+        public void OnMouseMove(object Sender, MouseEventArgs Args)
         {
             if (this.m_OnMouseMoveDelegate != null)
             {
-                this.m_OnMouseMoveDelegate(a, b);
+                this.m_OnMouseMoveDelegate(Sender, Args);
             }
         }
 
-        public void OnMouseUp(object a, MouseClickEventArgs b)
+        public void OnMouseUp(object Sender, MouseClickEventArgs Args)
         {
             if (this.m_OnMouseUpDelegate != null)
             {
-                this.m_OnMouseUpDelegate(a, b);
+                this.m_OnMouseUpDelegate(Sender, Args);
             }
         }
 
         /// <summary>
         /// Wheel events use their own argument type, distinct from the other mouse events.
         /// </summary>
-        public void OnMouseWheel(object a, MouseWheelEventArgs b)
+        public void OnMouseWheel(object Sender, MouseWheelEventArgs Args)
         {
             if (this.m_OnMouseWheelDelegate != null)
             {
-                this.m_OnMouseWheelDelegate(a, b);
+                this.m_OnMouseWheelDelegate(Sender, Args);
             }
         }
 
@@ -297,11 +297,11 @@ namespace Dorlalix.P5.Interop.Rds
         /// Selection change shares the element argument type used by the add, change and delete
         /// events.
         /// </summary>
-        public void OnSelectionChanged(object a, RdsDictionaryBoxEventArgs b)
+        public void OnSelectionChanged(object Sender, RdsDictionaryBoxEventArgs Args)
         {
             if (this.m_OnSelectionChangedDelegate != null)
             {
-                this.m_OnSelectionChangedDelegate(a, b);
+                this.m_OnSelectionChangedDelegate(Sender, Args);
             }
         }
     }
